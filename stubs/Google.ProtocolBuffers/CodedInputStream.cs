@@ -32,6 +32,10 @@ namespace Google.ProtocolBuffers {
     /// The end of the input, or of the nested message being read.
     /// </summary>
     private int limit;
+    /// <summary>
+    /// The tag ReadTag read last, 0 once it found the end of the input or nested message.
+    /// </summary>
+    private uint lastTag;
 
     private CodedInputStream(byte[] buffer) {
       this.buffer = buffer;
@@ -68,8 +72,11 @@ namespace Google.ProtocolBuffers {
       return data;
     }
 
+    /// <summary>
+    /// A message must end where its input does, not at an end-group tag.
+    /// </summary>
     internal void CheckAtLimit() {
-      if (position != limit) {
+      if (lastTag != 0) {
         throw new InvalidProtocolBufferException("Protocol message end-group tag did not match expected tag.");
       }
     }
@@ -77,10 +84,10 @@ namespace Google.ProtocolBuffers {
     public bool ReadTag(out uint fieldTag, out string fieldName) {
       fieldName = null;
       if (position == limit) {
-        fieldTag = 0;
+        fieldTag = lastTag = 0;
         return false;
       }
-      fieldTag = (uint) ReadRawVarint();
+      fieldTag = lastTag = (uint) ReadRawVarint();
       if (WireFormat.GetTagFieldNumber(fieldTag) == 0) {
         throw InvalidProtocolBufferException.InvalidTag();
       }
