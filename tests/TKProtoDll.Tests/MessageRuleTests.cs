@@ -43,7 +43,7 @@ namespace TKProtoDll.Tests {
     [InlineData("A0 01 96 01")]
     [InlineData("A1 01 01 02 03 04 05 06 07 08")]
     [InlineData("A2 01 03 61 62 63")]
-    [InlineData("A3 01 08 01 AB 01 10 02 AC 01 A4 01")]
+    [InlineData("A3 01 08 01 AB 01 10 01 AC 01 A4 01")]
     [InlineData("A5 01 01 02 03 04")]
     public void UnknownFieldsOfEveryWireTypeAreSkipped(string extraField) {
       TKMsgSendReq request = Request().SetEncRoleId("e").Build();
