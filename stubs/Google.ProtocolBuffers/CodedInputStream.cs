@@ -75,7 +75,7 @@ namespace Google.ProtocolBuffers {
     /// <summary>
     /// A message must end where its input does, not at an end-group tag.
     /// </summary>
-    internal void CheckAtLimit() {
+    internal void CheckEndedAtLimit() {
       if (lastTag != 0) {
         throw new InvalidProtocolBufferException("Protocol message end-group tag did not match expected tag.");
       }
@@ -133,7 +133,7 @@ namespace Google.ProtocolBuffers {
       int outerLimit = limit;
       limit = position + length;
       builder.WeakMergeFrom(this, extensionRegistry);
-      CheckAtLimit();
+      CheckEndedAtLimit();
       limit = outerLimit;
     }
 

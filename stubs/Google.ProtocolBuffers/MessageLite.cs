@@ -182,7 +182,7 @@ namespace Google.ProtocolBuffers {
     /// </summary>
     private TBuilder MergeWhole(CodedInputStream input, ExtensionRegistry extensionRegistry) {
       MergeFrom(input, extensionRegistry);
-      input.CheckAtLimit();
+      input.CheckEndedAtLimit();
       return ThisBuilder;
     }
 
