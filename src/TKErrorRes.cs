@@ -149,6 +149,15 @@ namespace com.zenvovex.chat.protocol.protobuf {
         return result.MakeReadOnly();
       }
 
+      public override Builder MergeFrom(pb::IMessageLite other) {
+        if (other is TKErrorRes) {
+          return MergeFrom((TKErrorRes) other);
+        } else {
+          base.MergeFrom(other);
+          return this;
+        }
+      }
+
       public override Builder MergeFrom(TKErrorRes other) {
         if (other == global::com.zenvovex.chat.protocol.protobuf.TKErrorRes.DefaultInstance) return this;
         PrepareBuilder();

@@ -149,6 +149,15 @@ namespace com.zenvovex.chat.protocol.protobuf {
         return result.MakeReadOnly();
       }
 
+      public override Builder MergeFrom(pb::IMessageLite other) {
+        if (other is TKFacebookBind) {
+          return MergeFrom((TKFacebookBind) other);
+        } else {
+          base.MergeFrom(other);
+          return this;
+        }
+      }
+
       public override Builder MergeFrom(TKFacebookBind other) {
         if (other == global::com.zenvovex.chat.protocol.protobuf.TKFacebookBind.DefaultInstance) return this;
         PrepareBuilder();

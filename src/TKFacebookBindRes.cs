@@ -149,6 +149,15 @@ namespace com.zenvovex.chat.protocol.protobuf {
         return result.MakeReadOnly();
       }
 
+      public override Builder MergeFrom(pb::IMessageLite other) {
+        if (other is TKFacebookBindRes) {
+          return MergeFrom((TKFacebookBindRes) other);
+        } else {
+          base.MergeFrom(other);
+          return this;
+        }
+      }
+
       public override Builder MergeFrom(TKFacebookBindRes other) {
         if (other == global::com.zenvovex.chat.protocol.protobuf.TKFacebookBindRes.DefaultInstance) return this;
         PrepareBuilder();

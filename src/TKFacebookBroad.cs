@@ -149,6 +149,15 @@ namespace com.zenvovex.chat.protocol.protobuf {
         return result.MakeReadOnly();
       }
 
+      public override Builder MergeFrom(pb::IMessageLite other) {
+        if (other is TKFacebookBroad) {
+          return MergeFrom((TKFacebookBroad) other);
+        } else {
+          base.MergeFrom(other);
+          return this;
+        }
+      }
+
       public override Builder MergeFrom(TKFacebookBroad other) {
         if (other == global::com.zenvovex.chat.protocol.protobuf.TKFacebookBroad.DefaultInstance) return this;
         PrepareBuilder();

@@ -149,6 +149,15 @@ namespace com.zenvovex.chat.protocol.protobuf {
         return result.MakeReadOnly();
       }
 
+      public override Builder MergeFrom(pb::IMessageLite other) {
+        if (other is TKFacebookBroadRes) {
+          return MergeFrom((TKFacebookBroadRes) other);
+        } else {
+          base.MergeFrom(other);
+          return this;
+        }
+      }
+
       public override Builder MergeFrom(TKFacebookBroadRes other) {
         if (other == global::com.zenvovex.chat.protocol.protobuf.TKFacebookBroadRes.DefaultInstance) return this;
         PrepareBuilder();

@@ -149,6 +149,15 @@ namespace com.zenvovex.chat.protocol.protobuf {
         return result.MakeReadOnly();
       }
 
+      public override Builder MergeFrom(pb::IMessageLite other) {
+        if (other is TKFacebookFriendList) {
+          return MergeFrom((TKFacebookFriendList) other);
+        } else {
+          base.MergeFrom(other);
+          return this;
+        }
+      }
+
       public override Builder MergeFrom(TKFacebookFriendList other) {
         if (other == global::com.zenvovex.chat.protocol.protobuf.TKFacebookFriendList.DefaultInstance) return this;
         PrepareBuilder();

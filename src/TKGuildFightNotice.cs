@@ -149,6 +149,15 @@ namespace com.zenvovex.chat.protocol.protobuf {
         return result.MakeReadOnly();
       }
 
+      public override Builder MergeFrom(pb::IMessageLite other) {
+        if (other is TKGuildFightNotice) {
+          return MergeFrom((TKGuildFightNotice) other);
+        } else {
+          base.MergeFrom(other);
+          return this;
+        }
+      }
+
       public override Builder MergeFrom(TKGuildFightNotice other) {
         if (other == global::com.zenvovex.chat.protocol.protobuf.TKGuildFightNotice.DefaultInstance) return this;
         PrepareBuilder();

@@ -149,6 +149,15 @@ namespace com.zenvovex.chat.protocol.protobuf {
         return result.MakeReadOnly();
       }
 
+      public override Builder MergeFrom(pb::IMessageLite other) {
+        if (other is TKLoginReq) {
+          return MergeFrom((TKLoginReq) other);
+        } else {
+          base.MergeFrom(other);
+          return this;
+        }
+      }
+
       public override Builder MergeFrom(TKLoginReq other) {
         if (other == global::com.zenvovex.chat.protocol.protobuf.TKLoginReq.DefaultInstance) return this;
         PrepareBuilder();

@@ -149,6 +149,15 @@ namespace com.zenvovex.chat.protocol.protobuf {
         return result.MakeReadOnly();
       }
 
+      public override Builder MergeFrom(pb::IMessageLite other) {
+        if (other is TKMarqueePush) {
+          return MergeFrom((TKMarqueePush) other);
+        } else {
+          base.MergeFrom(other);
+          return this;
+        }
+      }
+
       public override Builder MergeFrom(TKMarqueePush other) {
         if (other == global::com.zenvovex.chat.protocol.protobuf.TKMarqueePush.DefaultInstance) return this;
         PrepareBuilder();

@@ -149,6 +149,15 @@ namespace com.zenvovex.chat.protocol.protobuf {
         return result.MakeReadOnly();
       }
 
+      public override Builder MergeFrom(pb::IMessageLite other) {
+        if (other is TKPrivMsgPush) {
+          return MergeFrom((TKPrivMsgPush) other);
+        } else {
+          base.MergeFrom(other);
+          return this;
+        }
+      }
+
       public override Builder MergeFrom(TKPrivMsgPush other) {
         if (other == global::com.zenvovex.chat.protocol.protobuf.TKPrivMsgPush.DefaultInstance) return this;
         PrepareBuilder();

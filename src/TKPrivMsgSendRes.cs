@@ -149,6 +149,15 @@ namespace com.zenvovex.chat.protocol.protobuf {
         return result.MakeReadOnly();
       }
 
+      public override Builder MergeFrom(pb::IMessageLite other) {
+        if (other is TKPrivMsgSendRes) {
+          return MergeFrom((TKPrivMsgSendRes) other);
+        } else {
+          base.MergeFrom(other);
+          return this;
+        }
+      }
+
       public override Builder MergeFrom(TKPrivMsgSendRes other) {
         if (other == global::com.zenvovex.chat.protocol.protobuf.TKPrivMsgSendRes.DefaultInstance) return this;
         PrepareBuilder();

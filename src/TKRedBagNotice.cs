@@ -149,6 +149,15 @@ namespace com.zenvovex.chat.protocol.protobuf {
         return result.MakeReadOnly();
       }
 
+      public override Builder MergeFrom(pb::IMessageLite other) {
+        if (other is TKRedBagNotice) {
+          return MergeFrom((TKRedBagNotice) other);
+        } else {
+          base.MergeFrom(other);
+          return this;
+        }
+      }
+
       public override Builder MergeFrom(TKRedBagNotice other) {
         if (other == global::com.zenvovex.chat.protocol.protobuf.TKRedBagNotice.DefaultInstance) return this;
         PrepareBuilder();

@@ -149,6 +149,15 @@ namespace com.zenvovex.chat.protocol.protobuf {
         return result.MakeReadOnly();
       }
 
+      public override Builder MergeFrom(pb::IMessageLite other) {
+        if (other is TKResultReq) {
+          return MergeFrom((TKResultReq) other);
+        } else {
+          base.MergeFrom(other);
+          return this;
+        }
+      }
+
       public override Builder MergeFrom(TKResultReq other) {
         if (other == global::com.zenvovex.chat.protocol.protobuf.TKResultReq.DefaultInstance) return this;
         PrepareBuilder();

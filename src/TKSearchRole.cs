@@ -149,6 +149,15 @@ namespace com.zenvovex.chat.protocol.protobuf {
         return result.MakeReadOnly();
       }
 
+      public override Builder MergeFrom(pb::IMessageLite other) {
+        if (other is TKSearchRole) {
+          return MergeFrom((TKSearchRole) other);
+        } else {
+          base.MergeFrom(other);
+          return this;
+        }
+      }
+
       public override Builder MergeFrom(TKSearchRole other) {
         if (other == global::com.zenvovex.chat.protocol.protobuf.TKSearchRole.DefaultInstance) return this;
         PrepareBuilder();

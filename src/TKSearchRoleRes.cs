@@ -149,6 +149,15 @@ namespace com.zenvovex.chat.protocol.protobuf {
         return result.MakeReadOnly();
       }
 
+      public override Builder MergeFrom(pb::IMessageLite other) {
+        if (other is TKSearchRoleRes) {
+          return MergeFrom((TKSearchRoleRes) other);
+        } else {
+          base.MergeFrom(other);
+          return this;
+        }
+      }
+
       public override Builder MergeFrom(TKSearchRoleRes other) {
         if (other == global::com.zenvovex.chat.protocol.protobuf.TKSearchRoleRes.DefaultInstance) return this;
         PrepareBuilder();

@@ -149,6 +149,15 @@ namespace com.zenvovex.chat.protocol.protobuf {
         return result.MakeReadOnly();
       }
 
+      public override Builder MergeFrom(pb::IMessageLite other) {
+        if (other is TKSysRedBagNotice) {
+          return MergeFrom((TKSysRedBagNotice) other);
+        } else {
+          base.MergeFrom(other);
+          return this;
+        }
+      }
+
       public override Builder MergeFrom(TKSysRedBagNotice other) {
         if (other == global::com.zenvovex.chat.protocol.protobuf.TKSysRedBagNotice.DefaultInstance) return this;
         PrepareBuilder();

@@ -149,6 +149,15 @@ namespace com.zenvovex.chat.protocol.protobuf {
         return result.MakeReadOnly();
       }
 
+      public override Builder MergeFrom(pb::IMessageLite other) {
+        if (other is TKUpdateReq) {
+          return MergeFrom((TKUpdateReq) other);
+        } else {
+          base.MergeFrom(other);
+          return this;
+        }
+      }
+
       public override Builder MergeFrom(TKUpdateReq other) {
         if (other == global::com.zenvovex.chat.protocol.protobuf.TKUpdateReq.DefaultInstance) return this;
         PrepareBuilder();

@@ -149,6 +149,15 @@ namespace com.zenvovex.chat.protocol.protobuf {
         return result.MakeReadOnly();
       }
 
+      public override Builder MergeFrom(pb::IMessageLite other) {
+        if (other is TKUpdateRes) {
+          return MergeFrom((TKUpdateRes) other);
+        } else {
+          base.MergeFrom(other);
+          return this;
+        }
+      }
+
       public override Builder MergeFrom(TKUpdateRes other) {
         if (other == global::com.zenvovex.chat.protocol.protobuf.TKUpdateRes.DefaultInstance) return this;
         PrepareBuilder();

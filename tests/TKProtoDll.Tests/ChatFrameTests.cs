@@ -114,6 +114,8 @@ namespace TKProtoDll.Tests {
         byte[] frame = TKMessage.CreateBuilder().SetCmd(TKCmds.ERROR).SetExtension(extension, payload).BuildPartial().ToByteArray();
         TKMessage parsed = TKMessage.CreateBuilder().MergeFrom(frame, Registry()).BuildPartial();
         Assert.True(parsed.HasExtension(extension), typeof(T).Name);
+        TKMessage merged = TKMessage.CreateBuilder(parsed).MergeFrom(parsed).BuildPartial();
+        Assert.True(merged.HasExtension(extension), typeof(T).Name);
         numbers.Add(extension.Number);
       }
       Carry(TKErrorRes.Msg, TKErrorRes.DefaultInstance);
