@@ -86,7 +86,7 @@ namespace Google.ProtocolBuffers {
         }
         writer.Write("}\n");
       } else if (value is string) {
-        writer.Write(name + ": \"" + ((string) value).Replace("\\", "\\\\").Replace("\"", "\\\"") + "\"\n");
+        writer.Write(name + ": \"" + ((string) value).Replace("\\", "\\\\").Replace("\"", "\\\"").Replace("\n", "\\n") + "\"\n");
       } else if (value is bool) {
         writer.Write(name + ": " + ((bool) value ? "true" : "false") + "\n");
       } else {

@@ -93,13 +93,13 @@ namespace TKProtoDll.Tests {
       Assert.Equal(one.GetHashCode(), same.GetHashCode());
       Assert.NotEqual(one, TKMessage.CreateBuilder().SetCmd(TKCmds.LOGINRES).Build());
 
-      TKRole role = TKRole.CreateBuilder().SetRoleId(-1).SetName("Zoë 龍").BuildPartial();
+      TKRole role = TKRole.CreateBuilder().SetRoleId(-1).SetName("Zoë\n龍").BuildPartial();
       Assert.Equal(1 + 10 + 1 + 1 + 8, role.ToByteArray().Length);
       Assert.Equal(role.ToByteArray().Length, role.SerializedSize);
       Assert.Equal(-1, TKRole.CreateBuilder().MergeFrom(role.ToByteArray()).BuildPartial().RoleId);
 
       TKTalk talk = TKTalk.CreateBuilder().SetRole(role).SetChannel(TKChannel.WORLD).BuildPartial();
-      Assert.Equal("role {\n  roleId: -1\n  name: \"Zoë 龍\"\n}\nchannel: WORLD\n", talk.ToString());
+      Assert.Equal("role {\n  roleId: -1\n  name: \"Zoë\\n龍\"\n}\nchannel: WORLD\n", talk.ToString());
     }
   }
 }
